@@ -8,9 +8,5 @@ namespace SteamPunk
         {
 
         }
-        /// <summary>
-        /// One log shared program-wide; lines only accumulate, never trimmed here.
-        /// </summary>
-        static List<string> ChatLog = new List<string>();
     }
 }

@@ -7,7 +7,6 @@ namespace SteamPunk
 {
     partial class Program
     {
-        static List<string> ChatLog;
         /// <summary>
         /// Countdown length for the timed question, in timer ticks, copied into TimeLeft before the
         /// timer starts.
