@@ -2538,5 +2538,25 @@ namespace SteamPunk
             // never starts while this scene is still writing.
             DestroySteamMachine();
         }
+
+        public static void DestroySteamMachine()
+        {
+            Console.Clear();
+            Thread.Sleep(1000);
+            WriteInConsole("Self-destruct sequence initiated\n");
+            Thread.Sleep(1500);
+            Loading("Overloading steam core", 3000);
+            WriteInConsole("Warning : Pressure critical\n");
+            Thread.Sleep(1000);
+            WriteInConsole("3\n");
+            Thread.Sleep(1000);
+            WriteInConsole("2\n");
+            Thread.Sleep(1000);
+            WriteInConsole("1\n");
+            Thread.Sleep(1000);
+            WriteInConsole("Steam Machine destroyed\n");
+            Thread.Sleep(3000);
+            Console.WriteLine("");
+        }
     }
 }

@@ -784,7 +784,7 @@ namespace SteamPunk
             Thread.Sleep(1000);
             Console.WriteLine("");
             Thread.Sleep(3000);
-
+            MoodyNewbie();
             Thread.Sleep(3000);
             Console.WriteLine("Press Any Key To Exit");
             Console.ReadKey();
