@@ -129,9 +129,9 @@ namespace SteamPunk
                 Timer.Stop();
                 Result = "";
                 WriteInConsole("Vous n'avez rien répondu." + "\n");
-                // The read that Reader.ReadLine left waiting takes the first Enter press the
-                // message asks for, and Console.ReadKey takes the second, so the next prompt reads
-                // a fresh line.
+                // Console.ReadKey takes only one key here. The second Enter press the message asks
+                // for stays in the input buffer, and the ClearLine call before the next prompt
+                // drains it.
                 WriteInConsole("Pour confirmer votre présence et procéder à la suite : " + "\n");
                 WriteInConsole("Veuillez appuyer Rapidement, Deux fois, sur la touche Entrée.");
                 Console.ReadKey();

@@ -14,8 +14,9 @@ namespace SteamPunk.Tests
     sealed class Game : IDisposable
     {
         static readonly Regex Escapes = new Regex(@"\x1b(\[[0-9;?]*[ -/]*[@-~]|\][^\x07]*\x07|[()][0-9A-Za-z]|[=>78M])");
-        // ClearLine blanks a whole row before each prompt is read, after draining typed keys.
-        static readonly string BlankRow = new string(' ', 200);
+        // ClearLine blanks a whole row before each prompt is read, after draining typed keys;
+        // WriteTimeLeft blanks one at each countdown tick.
+        public static readonly string BlankRow = new string(' ', 200);
         readonly string Session = "steampunk-" + Guid.NewGuid().ToString("N");
         readonly string Log = Path.GetTempFileName();
         int Position;

@@ -12,6 +12,10 @@ namespace SteamPunk.Tests
             Game.Answer("Avez vous lu le ReadMe.txt ? (y/n)", "y");
             Game.Answer("Quel est son nom ?", "Steam Machine");
             Game.See("Vous avez 5 secondes");
+            // The countdown must reach 1 while Reader waits, before the timeout's message. Each
+            // tick blanks a row, and the early ones can split the question line, so the 1 is
+            // found between the blank rows of its own tick and the next.
+            Game.See(Game.BlankRow + "1" + Game.BlankRow);
             Game.See("Vous n'avez rien répondu.");
             Game.See("Veuillez appuyer Rapidement, Deux fois, sur la touche Entrée.");
             Game.Type("");
