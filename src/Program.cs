@@ -838,12 +838,13 @@ namespace SteamPunk
         }
         /// <summary>
         /// Reveals the code one character per 300 ms over five steps. At step I, positions 0..I
-        /// show characters and later positions stay "*". Only the first five characters are ever
-        /// shown. A shorter code fills the remaining revealed slots with "*", so "AB" ends as "A B
-        /// * * * ". An empty code shows only asterisks.
+        /// show characters and later positions stay "*". Spaces are removed, then only the first
+        /// five characters are ever shown. A shorter code fills the remaining revealed slots with
+        /// "*", so "AB" ends as "A B * * * ". An empty code shows only asterisks.
         /// </summary>
         public static void SteamGuard(string Code)
         {
+            Code = Code.Replace(" ", "");
             // Clamping to 5 keeps Substring(J, 1) within range for every J < 5. Because J is also
             // checked against CodeLenght, a code shorter than 5 never indexes past its end.
             int CodeLenght = Code.Length;
@@ -851,7 +852,6 @@ namespace SteamPunk
             {
                 CodeLenght = 5;
             }
-            Code.Replace(" ", "");
             WriteInConsole("Veuillez entrer votre Steam Guard : ");
             Console.Write("* * * * *");
             Thread.Sleep(1000);
@@ -870,8 +870,7 @@ namespace SteamPunk
                     {
                         if (J<CodeLenght)
                         {
-                            // Prints each slot from the string as passed in. Spaces in the input
-                            // are shown as characters here.
+                            // Prints each slot from the code with its spaces removed.
                             Console.Write(Code.Substring(J, 1));
                         }
                         else
@@ -900,23 +899,27 @@ namespace SteamPunk
         }
         public static void WriteTimeLeft(Object source, ElapsedEventArgs e)
         {
-            // This runs on a timer thread, concurrently with the main thread's console reads.
-            // Saving and restoring the cursor puts the player's typing position back after the
-            // countdown overwrites the current line. Because TimeLeft is decremented without
-            // limit, it goes negative if the timer is never stopped. Values 0 and below still
-            // print, since only the upper bound is checked.
-            int CurrentLine = Console.CursorTop;
-            int CurrentColumn = Console.CursorLeft;
-            Console.CursorVisible = false;
-            // Blanking a full window width from the saved column can wrap onto the next line; the
-            // cursor restore below returns to the saved spot regardless.
-            Console.Write(new string(' ', Console.WindowWidth));
-            if (TimeLeft<=5)
+            // This runs on a timer thread, concurrently with the main thread's console writes and
+            // reads. Saving and restoring the cursor puts the player's typing position back after
+            // the countdown overwrites the current line. Console writes lock Console.Out, so
+            // holding it keeps the main thread's typing out until the cursor is restored. Because
+            // TimeLeft is decremented without limit, it goes negative if the timer is never
+            // stopped. Values 0 and below still print, since only the upper bound is checked.
+            lock (Console.Out)
             {
-                Console.Write(TimeLeft);
+                int CurrentLine = Console.CursorTop;
+                int CurrentColumn = Console.CursorLeft;
+                Console.CursorVisible = false;
+                // Blanking a full window width from the saved column can wrap onto the next line;
+                // the cursor restore below returns to the saved spot regardless.
+                Console.Write(new string(' ', Console.WindowWidth));
+                if (TimeLeft<=5)
+                {
+                    Console.Write(TimeLeft);
+                }
+                Console.SetCursorPosition(CurrentColumn, CurrentLine);
+                Console.CursorVisible = true;
             }
-            Console.SetCursorPosition(CurrentColumn, CurrentLine);
-            Console.CursorVisible = true;
             TimeLeft = TimeLeft - 1;
         }
         /// <summary>
@@ -982,7 +985,7 @@ namespace SteamPunk
             // next answer.
             while (Console.KeyAvailable)
             {
-                Console.ReadKey(false);
+                Console.ReadKey(true);
             }
             // Clears the current row and returns the cursor to column 0 on the same row, so the
             // next prompt overwrites any leftover text.

@@ -11,7 +11,11 @@ namespace SteamPunk.Tests
             using Game Game = new Game();
             Game.See("Initialisation");
             Game.See("Si quelqu'un vous a transmis ce programme, c'est qu'il vous fait confiance.");
-            Game.Answer("Êtes vous bien au courant de la situation actuelle ? (y/n)", "y");
+            // Keys typed while the question is written are drained without being echoed, so the
+            // prompt row is blanked right after the question.
+            Game.Type("zzz");
+            Game.See("Êtes vous bien au courant de la situation actuelle ? (y/n)\r\n" + Game.BlankRow);
+            Game.Type("y");
             Game.Answer("Quel est son nom ?", "");
             Game.See("Êtes vous sûr d'avoir BIEN LU le ReadMe.txt ??!");
             Game.Answer("Quel est son nom ?", "la steam machine");

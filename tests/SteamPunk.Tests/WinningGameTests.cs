@@ -47,6 +47,9 @@ namespace SteamPunk.Tests
             Game.See("Logan : C'est presque ça, je le sais !");
             Game.Answer("Logan : Tu as trouvé ?", "ABCDE");
             Game.See("Veuillez entrer votre Steam Guard : A B C D E");
+            Game.Answer("Logan : T'as pas trouvé autre chose ?", "A1 B2C");
+            Game.See("Veuillez entrer votre Steam Guard : A 1 B 2 C");
+            Game.See("Logan : Toujours pas ça.");
             Game.Answer("Logan : T'as pas trouvé autre chose ?", "indice");
             Game.Answer("Logan : T'as déjà vu ce code.", "g68hr");
             Game.See("Veuillez entrer votre Steam Guard : G 6 8 H R");
