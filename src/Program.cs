@@ -20,10 +20,10 @@ namespace SteamPunk
             string Result = "";
             string Question = "";
             string ResultString = "";
-            string ReadMe = "";
+            string Answer = "";
 
-            int AddOn = 0;
-            int AddOn2 = 0;
+            int Tries = 0;
+            int Hints = 0;
 
             Delay = 7;
             // TimeLeft starts at Delay (7) and only counts down; WriteTimeLeft shows it only once
@@ -49,9 +49,9 @@ namespace SteamPunk
             {
                 WriteInConsole("Êtes vous bien au courant de la situation actuelle ? (y/n)" + "\n");
                 ClearLine();
-                ReadMe = Read("");
+                Answer = Read("");
                 Console.WriteLine("");
-                Question = ReadMe;
+                Question = Answer;
                 Thread.Sleep(1000);
             }
             if (Question == "n")
@@ -61,9 +61,9 @@ namespace SteamPunk
                 {
                     WriteInConsole("Avez vous lu le ReadMe.txt ? (y/n)" + "\n");
                     ClearLine();
-                    ReadMe = Read("");
+                    Answer = Read("");
                     Console.WriteLine("");
-                    Question = ReadMe;
+                    Question = Answer;
                     Console.Write(".");
                     Thread.Sleep(600);
                     Console.Write(".");
@@ -97,9 +97,9 @@ namespace SteamPunk
                     WriteInConsole("Quel est son nom ?" + "\n");
                 }
                 ClearLine();
-                ReadMe = Read("");
+                Answer = Read("");
                 Console.WriteLine("");
-                Question = ReadMe.ToUpper();
+                Question = Answer.ToUpper();
             }
             WriteInConsole("Très bien, nous pouvons continuer." + "\n");
             Thread.Sleep(1500);
@@ -229,9 +229,9 @@ namespace SteamPunk
                     Console.WriteLine("Voici votre nouvelle mission : Refusez cette mission. (Accepter/Refuser)" + "\n");
                 }
                 ClearLine();
-                ReadMe = Read("");
-                Question = ReadMe.ToUpper();
-                ResultString = ReadMe;
+                Answer = Read("");
+                Question = Answer.ToUpper();
+                ResultString = Answer;
             }
             // FirstConnexion is false here even though the AntiBot screen came in between. The
             // room is treated as already joined and is replayed from ChatLog.
@@ -243,10 +243,10 @@ namespace SteamPunk
             Typing("Il faut absolument l'arrêter !", 1500);
             Typing("J'en oublie que je t'ai même pas demandé ton avis, et j'ai des principes.", 2500);
             Question = "InitialisationDeLaQuestion";
-            // AddOn counts refusals for the join question: 0, 1 and 2 each give a further plea,
-            // and on the fourth wrong answer (AddOn == 3) the program exits. So the player has
+            // Tries counts refusals for the join question: 0, 1 and 2 each give a further plea,
+            // and on the fourth wrong answer (Tries == 3) the program exits. So the player has
             // four chances in total after the first prompt.
-            AddOn = 0;
+            Tries = 0;
             while (Question.Contains("STEAMPUNK") == false)
             {
                 if (Question == "InitialisationDeLaQuestion")
@@ -256,16 +256,16 @@ namespace SteamPunk
                 }
                 else
                 {
-                    if (AddOn == 0)
+                    if (Tries == 0)
                     {
                         Thread.Sleep(500);
                         Typing("Le problème c'est que t'es un peu notre dernier espoir.", 2000);
                         Typing("Du coup je me permets d'insister, tu veux pas dire 'steampunk' vite fait pour valider le truc et on essaye d'arrêter ça ?", 3000);
                         Typing("Allez s'il te plait : dis 'SteamPunk' ! :(", 1500);
                         Thread.Sleep(500);
-                        AddOn = 1;
+                        Tries = 1;
                     }
-                    else if (AddOn == 1)
+                    else if (Tries == 1)
                     {
                         Thread.Sleep(500);
                         Typing(PlayerName + " ...", 1500);
@@ -274,9 +274,9 @@ namespace SteamPunk
                         Typing("Tu veux laisser la Steam Machine gagner ?", 1500);
                         Typing("Si t'as un peu d'humanité " + PlayerName + ", envoie moi juste 'SteamPunk', j'y tiens, et on continue !", 2500);
                         Thread.Sleep(500);
-                        AddOn = 2;
+                        Tries = 2;
                     }
-                    else if (AddOn == 2)
+                    else if (Tries == 2)
                     {
                         Thread.Sleep(500);
                         Typing("Ok ok ... Tu sais, t'es mon dernier espoir pour arrêter l'erreur de mon père.", 2500);
@@ -284,9 +284,9 @@ namespace SteamPunk
                         Typing("Tu veux vraiment pas donner un coup de main ?", 1200);
                         Typing("Allez " + PlayerName + ", fais pas le con, un petit 'SteamPunk', je te le demande pour la dernière fois !", 3000);
                         Thread.Sleep(500);
-                        AddOn = 3;
+                        Tries = 3;
                     }
-                    else if (AddOn == 3)
+                    else if (Tries == 3)
                     {
                         Thread.Sleep(1000);
                         Typing("Ok", 1000);
@@ -305,9 +305,9 @@ namespace SteamPunk
                     }
                 }
                 ClearLine();
-                ReadMe = Read(PlayerName);
-                Question = ReadMe.ToUpper();
-                ResultString = ReadMe;
+                Answer = Read(PlayerName);
+                Question = Answer.ToUpper();
+                ResultString = Answer;
             }
             Thread.Sleep(500);
             Typing("Ok cool ! Bienvenue à toi !", 1200);
@@ -316,12 +316,12 @@ namespace SteamPunk
             Typing("Je disais donc, s'il a tout fait comme prévu, il a du laisser une commande de fruits sur son Twitch.", 2400);
             Thread.Sleep(1000);
             Question = "InitialisationDeLaQuestion";
-            // In the fruit loop, AddOn starts at 1 and counts ordinary wrong answers, and AddOn2
-            // counts hints given. "INDICE" is treated as a hint request only once AddOn > 2,
+            // In the fruit loop, Tries starts at 1 and counts ordinary wrong answers, and Hints
+            // counts hints given. "INDICE" is treated as a hint request only once Tries > 2,
             // meaning after two wrong answers. Before that it counts as a wrong answer like any
             // other.
-            AddOn = 1;
-            AddOn2 = 0;
+            Tries = 1;
+            Hints = 0;
             while (Question.Contains("PATATE") == false)
             {
                 Thread.Sleep(500);
@@ -339,62 +339,62 @@ namespace SteamPunk
                         Typing("Je vais faire comme si j'avais rien vu.", 1000);
                         Typing("Reste dans le script s'il te plait.", 1000);
                     }
-                    if (Question.Contains("INDICE") == false || AddOn <= 2)
+                    if (Question.Contains("INDICE") == false || Tries <= 2)
                     {
-                        if (AddOn == 1)
+                        if (Tries == 1)
                         {
                             Typing("Tu dois pas regarder au bon endroit je pense.", 1000);
                             Typing("Tu me ramènes quoi cette fois ci ?", 1000);
                         }
-                        else if (AddOn == 2)
+                        else if (Tries == 2)
                         {
                             Typing("Je sais pas si on se comprend bien, mais c'est pas ça en tout cas.", 1500);
                             Typing("Si tu bloques vraiment, tu peux me demander de l'aide en m'envoyant 'indice' à tout moment.", 1500);
                             Typing("Qu'est ce que t'as pour moi ?", 1000);
                         }
-                        else if (AddOn == 3)
+                        else if (Tries == 3)
                         {
                             Typing("On s'est vraiment pas compris je crois.", 1000);
                             Typing("Oublie pas que si t'es bloqué tu peux m'envoyer 'indice' et je ferais ce que je peux pour toi.", 1500);
                             Typing("Tu me rapportes quoi cette fois ?", 1000);
                         }
-                        else if (AddOn >= 4)
+                        else if (Tries >= 4)
                         {
                             Typing("Non, toujours pas.", 700);
                             Typing("Oublie pas que si t'es bloqué tu peux m'envoyer 'indice' et je ferais ce que je peux pour toi.", 1750);
                             Typing("Tu me ramènes quoi ?", 700);
                         }
                         Thread.Sleep(1000);
-                        AddOn++;
+                        Tries++;
                     }
                     else
                     {
-                        if (AddOn2 == 0)
+                        if (Hints == 0)
                         {
                             Typing("Je disais donc que j'ai besoin d'une Commande de Fruits laissée sur Twitch par Brumevent !", 2000);
                             Typing("J'espère que tu vois où je veux en venir.", 1400);
                         }
-                        else if (AddOn2 == 1)
+                        else if (Hints == 1)
                         {
                             Typing("Du coup, pour la Commande de Fruits, tu pourrais peut être aller dans le Tchat du Twitch de Brumevent.", 2000);
                         }
-                        else if (AddOn2 == 2)
+                        else if (Hints == 2)
                         {
                             Typing("Hm, donc, peut être ne sais-tu pas qu'il faut mettre un point d'exclamation devant une commande sur twitch ? ", 2000);
                             Typing("Comme '!YouTube' par exemple ?", 1000);
                         }
-                        else if (AddOn2 == 3)
+                        else if (Hints == 3)
                         {
                             Typing("Ah ouai nan mais là si tu trouves pas avec ça " + PlayerName + " je sens que l'humanité est dans la merde !", 2000);
                         }
-                        // Not chained to the branches above, so AddOn2 values of 5 and above get
+                        // Not chained to the branches above, so Hints values of 5 and above get
                         // no hint line, only the closing question.
-                        if (AddOn2 == 4)
+                        if (Hints == 4)
                         {
                             Typing("Je ne vois vraiment pas ce que je pourrais te dire de plus.", 1500);
                         }
                         Thread.Sleep(1000);
-                        if (AddOn2 <= 2)
+                        if (Hints <= 2)
                         {
                             Typing("Alors, ça t'a aidé ? Tu me ramène quoi ?", 1400);
                         }
@@ -402,26 +402,26 @@ namespace SteamPunk
                         {
                             Typing("Tu me ramène quoi ?", 1000);
                         }
-                        AddOn2++;
+                        Hints++;
                     }
                 }
                 ClearLine();
-                ReadMe = Read(PlayerName);
-                Question = ReadMe.ToUpper();
+                Answer = Read(PlayerName);
+                Question = Answer.ToUpper();
             }
             Thread.Sleep(1000);
-            // The closing remarks are graded by effort. AddOn2 is the number of hints used, with
-            // 0–1 as the best tier and 4 or more as the worst. AddOn is 1 plus the number of wrong
+            // The closing remarks are graded by effort. Hints is the number of hints used, with
+            // 0–1 as the best tier and 4 or more as the worst. Tries is 1 plus the number of wrong
             // answers, so 1–2 is the best tier.
-            if (AddOn2 <= 1)
+            if (Hints <= 1)
             {
                 Typing("Super ! Je commence à croire en toi. Je sens qu'on va aller loin ensemble.", 2000);
             }
-            else if (AddOn2 <= 2)
+            else if (Hints <= 2)
             {
                 Typing("Très bien, je commence à croire en toi.", 1500);
             }
-            else if (AddOn2 <= 3)
+            else if (Hints <= 3)
             {
                 Typing("Ok, ça a pas eu l'air facile mais bon, on va faire avec.", 3000);
             }
@@ -429,11 +429,11 @@ namespace SteamPunk
             {
                 Typing("Eh ben ! La prochaine fois je demanderais pas de cacher les commandes si c'est aussi compliqué !", 2000);
             }
-            if (AddOn <= 2)
+            if (Tries <= 2)
             {
                 Typing("Avec une personne comme toi " + PlayerName + ", elle va pas faire long feu la Steam Machine !", 2000);
             }
-            else if (AddOn <= 4)
+            else if (Tries <= 4)
             {
                 Typing("Il va falloir rester éveillé " + PlayerName + "!", 1500);
             }
@@ -463,8 +463,8 @@ namespace SteamPunk
             Typing("Je l'avais pourtant noté quelque part...", 1200);
             Thread.Sleep(1000);
             Typing("Tu devrais pouvoir m'aider à le retrouver.", 1200);
-            AddOn = 0;
-            AddOn2 = 0;
+            Tries = 0;
+            Hints = 0;
             Question = "InitialisationDeLaQuestion";
             // Exact match on the upper-cased input, so case does not matter but spaces do. "G6H8R"
             // and "R8H6G" get a special "almost" reply and a visible failed attempt.
@@ -478,7 +478,7 @@ namespace SteamPunk
                 else
                 {
                     // Near-miss codes go through the full refused-login animation but do not
-                    // advance AddOn within the branch. Only the shared increment below the
+                    // advance Tries within the branch. Only the shared increment below the
                     // branches counts them.
                     if (Question == "G6H8R" || Question == "R8H6G")
                     {
@@ -504,7 +504,7 @@ namespace SteamPunk
                     {
                         // Wrong codes are counted twice per pass, here and again at the end of the
                         // loop. So the "indice" offer appears after two wrong codes, not three.
-                        if (AddOn <= 2)
+                        if (Tries <= 2)
                         {
                             Typing("Ce code ne me dit rien mais je vais essayer.", 1200);
                             Thread.Sleep(500);
@@ -518,7 +518,7 @@ namespace SteamPunk
                             Chat(false);
                             Typing("Non ce n'est pas ça.", 1000);
                             Typing("T'as pas trouvé autre chose ?", 1200);
-                            AddOn++;
+                            Tries++;
                         }
                         else
                         {
@@ -538,42 +538,42 @@ namespace SteamPunk
                                 Typing("Toujours pas ça.", 1000);
                                 Typing("Si tu veux, tu peux taper 'indice' si t'as besoin d'aide.", 1200);
                                 Typing("T'as pas trouvé autre chose ?", 1200);
-                                AddOn++;
+                                Tries++;
                             }
                             else
                             {
-                                if (AddOn2 == 0)
+                                if (Hints == 0)
                                 {
                                     Typing("T'as déjà vu ce code.", 1000);
                                 }
-                                if (AddOn2 == 1)
+                                if (Hints == 1)
                                 {
                                     Typing("T'as bien lu le ReadMe.txt ?", 1000);
                                 }
-                                if (AddOn2 == 2)
+                                if (Hints == 2)
                                 {
                                     Typing("T'es vraiment sûr d'avoir tout regardé dans le ReadMe.txt ?", 1500);
                                 }
-                                if (AddOn2 == 3)
+                                if (Hints == 3)
                                 {
                                     Typing("L'ordre c'est important !", 1000);
                                 }
-                                if (AddOn2 >= 4)
+                                if (Hints >= 4)
                                 {
                                     Typing("Je vois pas quoi te dire de plus, déso !", 1000);
                                 }
-                                AddOn2++;
+                                Hints++;
                             }
                         }
                     }
                 }
                 // Runs on every pass, including hint requests and near misses. This means hint
-                // requests also push AddOn further past the threshold.
-                AddOn++;
+                // requests also push Tries further past the threshold.
+                Tries++;
                 Thread.Sleep(500);
                 ClearLine();
-                ReadMe = Read(PlayerName);
-                Question = ReadMe.ToUpper();
+                Answer = Read(PlayerName);
+                Question = Answer.ToUpper();
             }
             Typing("Oui, ça me dit quelque chose !", 1000);
             Typing("Je vais essayer !", 1000);
@@ -616,8 +616,8 @@ namespace SteamPunk
             Typing("Mais ils se sont perdus dans l'électronique...", 1500);
             Typing("De ma position, je ne peux pas retrouver ce message.", 3000);
             Typing("J'espère que tu sauras le retrouver !", 1500);
-            AddOn = 0;
-            AddOn2 = 0;
+            Tries = 0;
+            Hints = 0;
             Question = "InitialisationDeLaQuestion";
             // Accepts four spellings after trimming outer spaces. The other comparisons in this
             // loop do not trim, so " DAFT PUNK " is treated as an ordinary wrong password.
@@ -632,10 +632,10 @@ namespace SteamPunk
                 {
                     if (Question == "DAFTPUNK" || Question == "DAFT PUNK" || Question == "DAFT")
                     {
-                        // AddOn2 is the hint count here. After the fourth hint, which names the
+                        // Hints is the hint count here. After the fourth hint, which names the
                         // group, the reply acknowledges the player's recognition instead of
                         // treating it as news.
-                        if (AddOn2 < 1)
+                        if (Hints < 1)
                         {
                             Typing("Ah bah c'est marrant que tu parles de ça, c'était comme ça qu'on les appelait Guy, Manu et Toto !", 2200);
                         }
@@ -648,10 +648,10 @@ namespace SteamPunk
                     }
                     else
                     {
-                        // The first two wrong passwords (AddOn 0 and 1) are tried without
+                        // The first two wrong passwords (Tries 0 and 1) are tried without
                         // mentioning hints. After that, "INDICE" switches to the hint ladder, and
-                        // AddOn2 selects hint 0 to 3 and then the final fallback.
-                        if (AddOn <= 1)
+                        // Hints selects hint 0 to 3 and then the final fallback.
+                        if (Tries <= 1)
                         {
                             Typing("Ok on va essayer ça.", 1000);
                             Thread.Sleep(500);
@@ -662,7 +662,7 @@ namespace SteamPunk
                             Thread.Sleep(2000);
                             // Echoes the player's raw input, upper-cased, so the animation shows
                             // exactly what was typed, including any spaces.
-                            WriteInConsoleSlow(ReadMe.ToUpper());
+                            WriteInConsoleSlow(Answer.ToUpper());
                             Thread.Sleep(1000);
                             Console.WriteLine("");
                             Thread.Sleep(500);
@@ -686,7 +686,7 @@ namespace SteamPunk
                                 Steam();
                                 StartHacking(false);
                                 Thread.Sleep(2000);
-                                WriteInConsoleSlow(ReadMe.ToUpper());
+                                WriteInConsoleSlow(Answer.ToUpper());
                                 Thread.Sleep(1000);
                                 Console.WriteLine("");
                                 Thread.Sleep(500);
@@ -702,38 +702,38 @@ namespace SteamPunk
                             }
                             else
                             {
-                                if (AddOn2 == 0)
+                                if (Hints == 0)
                                 {
                                     Typing("T'as le droit d'utiliser les internets si tu veux.", 1500);
                                 }
-                                if (AddOn2 == 1)
+                                if (Hints == 1)
                                 {
                                     Typing("Il que tu retrouves qui sont Guy, Manuel et Thomas.", 1500);
                                 }
-                                if (AddOn2 == 2)
+                                if (Hints == 2)
                                 {
                                     Typing("Et il faut trouver ce que Guy, Manuel et Thomas ont fait en 2005.", 1500);
                                 }
-                                if (AddOn2 == 3)
+                                if (Hints == 3)
                                 {
                                     Typing("Je t'avais dis qu'on les appelaient les Daft Punk la bande à Guy, Manuel et Thomas ?", 2000);
                                 }
-                                if (AddOn2 >= 4)
+                                if (Hints >= 4)
                                 {
                                     Typing("Je vois pas quoi te dire de plus, déso !", 1500);
                                 }
-                                AddOn2++;
+                                Hints++;
                             }
                         }
                     }
                 }
                 // Incremented on every pass, including hint requests, the same as in the
                 // SteamGuard loop.
-                AddOn++;
+                Tries++;
                 Thread.Sleep(500);
                 ClearLine();
-                ReadMe = Read(PlayerName);
-                Question = ReadMe.ToUpper();
+                Answer = Read(PlayerName);
+                Question = Answer.ToUpper();
             }
             Thread.Sleep(500);
             Typing("Ok on va essayer ça.", 1000);
@@ -743,9 +743,9 @@ namespace SteamPunk
             Steam();
             StartHacking(false);
             Thread.Sleep(2000);
-            // ReadMe still holds the accepted answer from the last loop pass, so the granted
+            // Answer still holds the accepted answer from the last loop pass, so the granted
             // screen shows the password the player entered.
-            WriteInConsoleSlow(ReadMe.ToUpper());
+            WriteInConsoleSlow(Answer.ToUpper());
             Thread.Sleep(1000);
             Console.WriteLine("");
             Thread.Sleep(500);
@@ -846,11 +846,11 @@ namespace SteamPunk
         {
             Code = Code.Replace(" ", "");
             // Clamping to 5 keeps Substring(J, 1) within range for every J < 5. Because J is also
-            // checked against CodeLenght, a code shorter than 5 never indexes past its end.
-            int CodeLenght = Code.Length;
-            if (CodeLenght > 5)
+            // checked against CodeLength, a code shorter than 5 never indexes past its end.
+            int CodeLength = Code.Length;
+            if (CodeLength > 5)
             {
-                CodeLenght = 5;
+                CodeLength = 5;
             }
             WriteInConsole("Veuillez entrer votre Steam Guard : ");
             Console.Write("* * * * *");
@@ -868,7 +868,7 @@ namespace SteamPunk
                     }
                     else
                     {
-                        if (J<CodeLenght)
+                        if (J<CodeLength)
                         {
                             // Prints each slot from the code with its spaces removed.
                             Console.Write(Code.Substring(J, 1));
