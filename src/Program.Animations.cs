@@ -6,9 +6,9 @@ namespace SteamPunk
     partial class Program
     {
         /// <summary>
-        /// Holds every line shown by Typing, in the order it was shown. It is static, so it is
-        /// shared by the whole Program class and grows for the life of the process, because nothing
-        /// shown here removes entries.
+        /// Holds every line shown by Typing or read by Read with a name, in the order it was shown.
+        /// It is static, so it is shared by the whole Program class and grows for the life of the
+        /// process, because nothing removes entries.
         /// </summary>
         static List<string> ChatLog = new List<string>();
         /// <summary>
@@ -78,7 +78,7 @@ namespace SteamPunk
             // Starts at column LoganText.Length, right after the label, so the space and the
             // message are written over the dot frames drawn by PointLoading.
             Console.WriteLine(" " + LoganMessage);
-            (ChatLog).Add("Logan : " + LoganMessage);
+            ChatLog.Add("Logan : " + LoganMessage);
             // The fixed half-second pause after each line separates consecutive Typing calls, even
             // when Timer is zero.
             System.Threading.Thread.Sleep(500);
@@ -101,8 +101,8 @@ namespace SteamPunk
             System.Threading.Thread.Sleep(1000);
             Console.WriteLine(".");
             System.Threading.Thread.Sleep(1300);
-            // The uneven spacing and delays are fixed values. Nothing in the shown code computes
-            // them, so editing them changes only how the sequence looks.
+            // The uneven spacing and delays are fixed values. Nothing computes them, so editing them
+            // changes only how the sequence looks.
             Console.Write(" .");
             System.Threading.Thread.Sleep(1000);
             Console.Write("   .");

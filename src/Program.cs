@@ -19,7 +19,6 @@ namespace SteamPunk
             string PlayerName = "";
             string Result = "";
             string Question = "";
-            string ResultString = "";
             string Answer = "";
 
             int Tries = 0;
@@ -231,7 +230,6 @@ namespace SteamPunk
                 ClearLine();
                 Answer = Read("");
                 Question = Answer.ToUpper();
-                ResultString = Answer;
             }
             // FirstConnexion is false here even though the AntiBot screen came in between. The
             // room is treated as already joined and is replayed from ChatLog.
@@ -307,7 +305,6 @@ namespace SteamPunk
                 ClearLine();
                 Answer = Read(PlayerName);
                 Question = Answer.ToUpper();
-                ResultString = Answer;
             }
             Thread.Sleep(500);
             Typing("Ok cool ! Bienvenue à toi !", 1200);
@@ -522,8 +519,7 @@ namespace SteamPunk
                         }
                         else
                         {
-                            // Question is already upper-cased, so the extra ToUpper has no effect.
-                            if (Question.ToUpper() != "INDICE")
+                            if (Question != "INDICE")
                             {
                                 Typing("Ce code ne me dit rien mais je vais essayer.", 1200);
                                 Thread.Sleep(500);
@@ -677,7 +673,7 @@ namespace SteamPunk
                         }
                         else
                         {
-                            if (Question.ToUpper() != "INDICE")
+                            if (Question != "INDICE")
                             {
                                 Typing("Ok on va essayer ça.", 1000);
                                 Thread.Sleep(500);
@@ -812,7 +808,7 @@ namespace SteamPunk
             Console.Clear();
             // Replays every logged player line after the screen clear, so the conversation
             // survives the Steam and AntiBot screens. Only lines added through Read with a name,
-            // and presumably through Typing, appear here.
+            // and through Typing, appear here.
             foreach (string Line in ChatLog)
             {
                 // The short pause per line gives the replay a scrolling effect. A long log adds 5
